@@ -833,7 +833,7 @@ namespace Anno_2070_Assistant
             imgPasta.Image = Image.FromFile("./img/production/ecos/Pasta.png");
             imgBio_Drink.Image = Image.FromFile("./img/production/ecos/Bio_Drink.png");
             img3D_Projector.Image = Image.FromFile("./img/production/ecos/3D_Projector.png");
-            imgService_Bot.Image = Image.FromFile("./img/production/ecos/Service_bot.png");
+            imgService_Bot.Image = Image.FromFile("./img/production/ecos/Service_Bot.png");
             imgLiquor.Image = Image.FromFile("./img/production/tycoons/Liquor.png");
             imgConvenience_Food.Image = Image.FromFile("./img/production/tycoons/Convenience_Food.png");
             imgPlastics.Image = Image.FromFile("./img/production/tycoons/Plastic.png");
