@@ -930,6 +930,12 @@ namespace Anno_2070_Assistant
             // All result labels are reset first, because only the goods of the selected faction
             // are recomputed. Goods of the other faction would otherwise keep stale counts.
             ClearLabels();
+            errorProvider1.SetError(txtWorkers, "");
+            errorProvider1.SetError(txtEmployees, "");
+            errorProvider1.SetError(txtEngineers, "");
+            errorProvider1.SetError(txtExecutives, "");
+            errorProvider1.SetError(txtAssistants, "");
+            errorProvider1.SetError(txtResearchers, "");
 
             // Check for invalid input
             if (optTechs.Checked) {
@@ -973,13 +979,6 @@ namespace Anno_2070_Assistant
             // Assistants or researchers on their own never trigger a calculation.
             if (workers != 0 || employees != 0 || engineers != 0 || executives != 0)
             {
-                errorProvider1.SetError(txtWorkers, "");
-                errorProvider1.SetError(txtEmployees, "");
-                errorProvider1.SetError(txtEngineers, "");
-                errorProvider1.SetError(txtExecutives, "");
-                errorProvider1.SetError(txtAssistants, "");
-                errorProvider1.SetError(txtResearchers, "");
-
                 // The four base boxes are disabled for the synchronous calculation and re-enabled
                 // as soon as it finishes.
                 DisableText();

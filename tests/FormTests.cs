@@ -160,7 +160,7 @@ public class FormTests
         AssertResults(form, "lblFish", "2", "lblTea", "1", "lblHealthFood", "0");
         ErrorProvider errors = Get<ErrorProvider>(form, "errorProvider1");
         Assert.Equal("", errors.GetError(Get<TextBox>(form, "txtWorkers")));
-        Assert.Equal("", errors.GetError(Get<TextBox>(form, "txtEmployees")));
+        Assert.Equal("Invalid Numeric Format", errors.GetError(Get<TextBox>(form, "txtEmployees")));
         form.Close();
     }
 
