@@ -146,15 +146,25 @@ namespace Anno_2070_Assistant
         private void ClearIcons()
         {
             //Clear all
+            imgProduction1.Image?.Dispose();
             imgProduction1.Image = null;
+            imgProduction2.Image?.Dispose();
             imgProduction2.Image = null;
+            imgProduction3.Image?.Dispose();
             imgProduction3.Image = null;
+            imgProduction4.Image?.Dispose();
             imgProduction4.Image = null;
+            imgProduction5.Image?.Dispose();
             imgProduction5.Image = null;
+            imgProduction6.Image?.Dispose();
             imgProduction6.Image = null;
+            imgProduction7.Image?.Dispose();
             imgProduction7.Image = null;
+            imgProduction8.Image?.Dispose();
             imgProduction8.Image = null;
+            imgProduction9.Image?.Dispose();
             imgProduction9.Image = null;
+            imgProduction10.Image?.Dispose();
             imgProduction10.Image = null;
             //Reset the plus signs
             lblPlus1.Hide();
@@ -601,7 +611,7 @@ namespace Anno_2070_Assistant
         /// </summary>
         private void GrainError()
         {
-            lblError.Text = "Pasta (noodles) will be created in surplus.  This is unavoidable.";
+            lblError.Text = "Grain will be created in surplus.  This is unavoidable.";
             errorProvider1.SetError(lblError, "Grain will be created in surplus.  This is unavoidable.");
         }
         /// <summary>

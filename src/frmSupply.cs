@@ -874,7 +874,9 @@ namespace Anno_2070_Assistant
             {
                 txtAssistants.Enabled = false;
                 txtResearchers.Enabled = false;
+                imgAssistants.Image?.Dispose();
                 imgAssistants.Image = null;
+                imgResearchers.Image?.Dispose();
                 imgResearchers.Image = null;
                 lblFunctional_Food.Text = "0";
                 lblFunctional_Drink.Text = "0";
@@ -1045,9 +1047,13 @@ namespace Anno_2070_Assistant
         {
             DisableText();
 
+            imgWorkers.Image?.Dispose();
             imgWorkers.Image = null;
+            imgEmployees.Image?.Dispose();
             imgEmployees.Image = null;
+            imgEngineers.Image?.Dispose();
             imgEngineers.Image = null;
+            imgExecutives.Image?.Dispose();
             imgExecutives.Image = null;
         }
 

@@ -180,10 +180,12 @@ public class FormTests
     }
 
     [Fact]
-    public void ChainsEcosToolsDrawsFivePicturesAndCoalNote()
+    public void ChainsEcosToolsAndPastaDrawFivePicturesAndSurplusNote()
     {
         frmChains form = Chains("optEcos", "Tools");
         AssertChain(form, 5, "Coal will be created in surplus.  This is unavoidable.");
+        Choose(form, "Pasta (noodles)");
+        AssertChain(form, 5, "Grain will be created in surplus.  This is unavoidable.");
         form.Close();
     }
 
